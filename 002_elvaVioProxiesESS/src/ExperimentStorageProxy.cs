@@ -1299,4 +1299,555 @@ namespace elvaVio.Proxies.ESS {
             base.CancelAsync(userState);
         }
     }
+    
+    public delegate void CloseExperimentCompletedEventHandler(object sender, CloseExperimentCompletedEventArgs e);
+    
+    public class CloseExperimentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CloseExperimentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.StorageStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.StorageStatus)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void DeleteExperimentCompletedEventHandler(object sender, DeleteExperimentCompletedEventArgs e);
+    
+    public class DeleteExperimentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteExperimentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void OpenExperimentCompletedEventHandler(object sender, OpenExperimentCompletedEventArgs e);
+    
+    public class OpenExperimentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal OpenExperimentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.StorageStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.StorageStatus)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetIdleTimeCompletedEventHandler(object sender, GetIdleTimeCompletedEventArgs e);
+    
+    public class GetIdleTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetIdleTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetExperimentStatusCompletedEventHandler(object sender, GetExperimentStatusCompletedEventArgs e);
+    
+    public class GetExperimentStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetExperimentStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.StorageStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.StorageStatus)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void SetExperimentStatusCompletedEventHandler(object sender, SetExperimentStatusCompletedEventArgs e);
+    
+    public class SetExperimentStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetExperimentStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.StorageStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.StorageStatus)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void AddRecordCompletedEventHandler(object sender, AddRecordCompletedEventArgs e);
+    
+    public class AddRecordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddRecordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void AddRecordsCompletedEventHandler(object sender, AddRecordsCompletedEventArgs e);
+    
+    public class AddRecordsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddRecordsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetRecordCompletedEventHandler(object sender, GetRecordCompletedEventArgs e);
+    
+    public class GetRecordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRecordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.ExperimentRecord Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.ExperimentRecord)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetRecordsCompletedEventHandler(object sender, GetRecordsCompletedEventArgs e);
+    
+    public class GetRecordsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRecordsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.ExperimentRecord[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.ExperimentRecord[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetExperimentCompletedEventHandler(object sender, GetExperimentCompletedEventArgs e);
+    
+    public class GetExperimentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetExperimentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.Experiment Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.Experiment)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetExperimentIDsCompletedEventHandler(object sender, GetExperimentIDsCompletedEventArgs e);
+    
+    public class GetExperimentIDsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetExperimentIDsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public long[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((long[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void AddAttributesCompletedEventHandler(object sender, AddAttributesCompletedEventArgs e);
+    
+    public class AddAttributesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddAttributesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetRecordAttributesCompletedEventHandler(object sender, GetRecordAttributesCompletedEventArgs e);
+    
+    public class GetRecordAttributesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRecordAttributesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.RecordAttribute[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.RecordAttribute[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetRecordAttributesByNameCompletedEventHandler(object sender, GetRecordAttributesByNameCompletedEventArgs e);
+    
+    public class GetRecordAttributesByNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRecordAttributesByNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.RecordAttribute[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.RecordAttribute[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void DeleteRecordAttributesCompletedEventHandler(object sender, DeleteRecordAttributesCompletedEventArgs e);
+    
+    public class DeleteRecordAttributesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteRecordAttributesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.RecordAttribute[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.RecordAttribute[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void AddBlobToRecordCompletedEventHandler(object sender, AddBlobToRecordCompletedEventArgs e);
+    
+    public class AddBlobToRecordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddBlobToRecordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void CancelBlobStorageCompletedEventHandler(object sender, CancelBlobStorageCompletedEventArgs e);
+    
+    public class CancelBlobStorageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CancelBlobStorageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void CreateBlobCompletedEventHandler(object sender, CreateBlobCompletedEventArgs e);
+    
+    public class CreateBlobCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateBlobCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public long Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((long)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetBlobAssociationCompletedEventHandler(object sender, GetBlobAssociationCompletedEventArgs e);
+    
+    public class GetBlobAssociationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetBlobAssociationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetBlobExperimentCompletedEventHandler(object sender, GetBlobExperimentCompletedEventArgs e);
+    
+    public class GetBlobExperimentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetBlobExperimentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public long Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((long)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetBlobsCompletedEventHandler(object sender, GetBlobsCompletedEventArgs e);
+    
+    public class GetBlobsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetBlobsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.Blob[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.Blob[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetBlobsForRecordCompletedEventHandler(object sender, GetBlobsForRecordCompletedEventArgs e);
+    
+    public class GetBlobsForRecordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetBlobsForRecordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public elvaVio.DataTypes.StorageTypes.Blob[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((elvaVio.DataTypes.StorageTypes.Blob[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetBlobStatusCompletedEventHandler(object sender, GetBlobStatusCompletedEventArgs e);
+    
+    public class GetBlobStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetBlobStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetSupportedBlobImportProtocolsCompletedEventHandler(object sender, GetSupportedBlobImportProtocolsCompletedEventArgs e);
+    
+    public class GetSupportedBlobImportProtocolsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSupportedBlobImportProtocolsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetSupportedBlobExportProtocolsCompletedEventHandler(object sender, GetSupportedBlobExportProtocolsCompletedEventArgs e);
+    
+    public class GetSupportedBlobExportProtocolsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSupportedBlobExportProtocolsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetSupportedChecksumAlgorithmsCompletedEventHandler(object sender, GetSupportedChecksumAlgorithmsCompletedEventArgs e);
+    
+    public class GetSupportedChecksumAlgorithmsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSupportedChecksumAlgorithmsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void RequestBlobAccessCompletedEventHandler(object sender, RequestBlobAccessCompletedEventArgs e);
+    
+    public class RequestBlobAccessCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RequestBlobAccessCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void RequestBlobStorageCompletedEventHandler(object sender, RequestBlobStorageCompletedEventArgs e);
+    
+    public class RequestBlobStorageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RequestBlobStorageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
 }
