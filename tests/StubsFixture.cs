@@ -4,7 +4,9 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using elvaVio.DataTypes.SoapHeaderTypes;
+using elvaVio.DataTypes.TicketingTypes;
 using elvaVio.Proxies.ESS;
+using elvaVio.Proxies.ISB;
 using Xunit;
 
 namespace elvaVio.Tests
@@ -39,6 +41,18 @@ namespace elvaVio.Tests
 			ess.AgentAuthHeaderValue = new AgentAuthHeader();
 			ess.OperationAuthHeaderValue = new OperationAuthHeader();
 			return ess;
+		}
+
+		// A broker proxy whose operation header carries the coupon with this id.
+		public InteractiveSBProxy Broker(long couponId)
+		{
+			InteractiveSBProxy broker = new InteractiveSBProxy();
+			broker.Url = Url + "I_ServiceBroker.asmx";
+			broker.AgentAuthHeaderValue = new AgentAuthHeader();
+			broker.OperationAuthHeaderValue = new OperationAuthHeader();
+			broker.OperationAuthHeaderValue.coupon = new Coupon();
+			broker.OperationAuthHeaderValue.coupon.couponId = couponId;
+			return broker;
 		}
 
 		public void Dispose()
