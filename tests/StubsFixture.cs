@@ -7,6 +7,7 @@ using elvaVio.DataTypes.SoapHeaderTypes;
 using elvaVio.DataTypes.TicketingTypes;
 using elvaVio.Proxies.ESS;
 using elvaVio.Proxies.ISB;
+using elvaVio.Proxies.LSS;
 using Xunit;
 
 namespace elvaVio.Tests
@@ -53,6 +54,15 @@ namespace elvaVio.Tests
 			broker.OperationAuthHeaderValue.coupon = new Coupon();
 			broker.OperationAuthHeaderValue.coupon.couponId = couponId;
 			return broker;
+		}
+
+		public LabSchedulingProxy Lss()
+		{
+			LabSchedulingProxy lss = new LabSchedulingProxy();
+			lss.Url = Url + "I_LSS.asmx";
+			lss.AgentAuthHeaderValue = new AgentAuthHeader();
+			lss.OperationAuthHeaderValue = new OperationAuthHeader();
+			return lss;
 		}
 
 		public void Dispose()
