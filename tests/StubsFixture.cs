@@ -3,20 +3,44 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Xml.Serialization;
+using elvaVio.DataTypes.SchedulingTypes;
 using elvaVio.DataTypes.SoapHeaderTypes;
 using elvaVio.DataTypes.TicketingTypes;
 using elvaVio.Proxies.ESS;
 using elvaVio.Proxies.ISB;
 using elvaVio.Proxies.LSS;
+using elvaVio.Proxies.USS;
 using Xunit;
 
 namespace elvaVio.Tests
 {
-	// Starts the stand-ins (mono stubs/bin/Stubs.exe PORT) on a free loopback port for all tests.
+	// Starts the stand-ins (mono stubs/bin/Stubs.exe PORT) on a free loopback port for all tests,
+	// giving the user-side scheduling stand-in the Reservations below.
 	public class StubsFixture : IDisposable
 	{
+		public static readonly DateTime Now = DateTime.Now;
+		public static readonly Reservation[] Reservations = {
+			Reservation("ann", Now.AddHours(-1), Now.AddHours(1)),
+			Reservation("ann", Now.AddDays(1), Now.AddDays(1).AddHours(1)),
+			Reservation("cy", Now.AddDays(1), Now.AddDays(1).AddHours(1)),
+		};
 		public readonly string Url;
 		readonly Process process;
+		readonly string reservationsFile = Path.GetTempFileName();
+
+		static Reservation Reservation(string userName, DateTime startTime, DateTime endTime)
+		{
+			Reservation reservation = new Reservation();
+			reservation.serviceBrokerGuid = "sb";
+			reservation.groupName = "physics";
+			reservation.userName = userName;
+			reservation.labServerGuid = "lab";
+			reservation.labClientGuid = "client";
+			reservation.startTime = startTime;
+			reservation.endTime = endTime;
+			return reservation;
+		}
 
 		public StubsFixture()
 		{
@@ -30,6 +54,9 @@ namespace elvaVio.Tests
 			ProcessStartInfo start = new ProcessStartInfo("mono", Path.Combine(root, "stubs/bin/Stubs.exe") + " " + port);
 			start.UseShellExecute = false;
 			start.RedirectStandardOutput = true;
+			using (Stream file = File.Create(reservationsFile))
+				new XmlSerializer(typeof(Reservation[])).Serialize(file, Reservations);
+			start.EnvironmentVariables["USS_RESERVATIONS"] = reservationsFile;
 			process = Process.Start(start);
 			process.StandardOutput.ReadLine();
 			Url = "http://127.0.0.1:" + port + "/";
@@ -65,9 +92,19 @@ namespace elvaVio.Tests
 			return lss;
 		}
 
+		public UserSchedulingProxy Uss()
+		{
+			UserSchedulingProxy uss = new UserSchedulingProxy();
+			uss.Url = Url + "I_USS.asmx";
+			uss.AgentAuthHeaderValue = new AgentAuthHeader();
+			uss.OperationAuthHeaderValue = new OperationAuthHeader();
+			return uss;
+		}
+
 		public void Dispose()
 		{
 			process.Kill();
+			File.Delete(reservationsFile);
 		}
 	}
 

@@ -1,0 +1,1 @@
+<%@ WebService Class="elvaVio.Stubs.UserScheduling, Stubs" %>
