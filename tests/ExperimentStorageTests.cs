@@ -113,6 +113,7 @@ namespace elvaVio.Tests
 			Assert.Equal(new[] { blobId }, Array.ConvertAll(ess.GetBlobsForRecord(105, 1), b => b.blobId));
 			string access = ess.RequestBlobAccess(blobId, ess.GetSupportedBlobExportProtocols()[0], 60);
 			Assert.Equal(bytes, new WebClient().DownloadData(access));
+			File.Delete(file);
 		}
 
 		[Fact]

@@ -51,7 +51,7 @@ namespace elvaVio.Tests
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
-			ProcessStartInfo start = new ProcessStartInfo("mono", Path.Combine(root, "stubs/bin/Stubs.exe") + " " + port);
+			ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "stubs/bin/Stubs.exe") + "\" " + port);
 			start.UseShellExecute = false;
 			start.RedirectStandardOutput = true;
 			using (Stream file = File.Create(reservationsFile))
