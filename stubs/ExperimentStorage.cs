@@ -293,7 +293,7 @@ namespace elvaVio.Stubs
 			return lastBlobId;
 		}
 
-		// Reads the bytes at blobUrl and keeps them when their count and checksum are the blob's.
+		// Reads the bytes at blobUrl and keeps them when their count and checksum are the blob's; a stored blob keeps its bytes.
 		[WebMethod]
 		[SoapHeader("operationAuthHeader")]
 		public bool RequestBlobStorage(long blobId, string blobUrl)
@@ -306,8 +306,11 @@ namespace elvaVio.Stubs
 			byte[] bytes = new WebClient().DownloadData(blobUrl);
 			string checksum = BitConverter.ToString(HashAlgorithm.Create(stored.blob.checksumAlgorithm).ComputeHash(bytes)).Replace("-", "");
 			bool stores = bytes.Length == stored.blob.byteCount && string.Equals(checksum, stored.blob.checksum, StringComparison.OrdinalIgnoreCase);
-			stored.bytes = stores ? bytes : null;
-			stored.status = stores ? BLOB_STORED : BLOB_FAILED;
+			if (stored.status != BLOB_STORED)
+			{
+				stored.bytes = stores ? bytes : null;
+				stored.status = stores ? BLOB_STORED : BLOB_FAILED;
+			}
 			return stores;
 		}
 

@@ -111,6 +111,8 @@ namespace elvaVio.Tests
 			Assert.Equal(105, ess.GetBlobExperiment(blobId));
 			Assert.Equal(3, ess.GetBlobs(105).Length);
 			Assert.Equal(new[] { blobId }, Array.ConvertAll(ess.GetBlobsForRecord(105, 1), b => b.blobId));
+			File.WriteAllBytes(file, new byte[] { 9 });
+			Assert.False(ess.RequestBlobStorage(blobId, new Uri(file).AbsoluteUri));
 			string access = ess.RequestBlobAccess(blobId, ess.GetSupportedBlobExportProtocols()[0], 60);
 			Assert.Equal(bytes, new WebClient().DownloadData(access));
 			File.Delete(file);
